@@ -424,5 +424,238 @@ namespace MudBlazor
             writer.WriteEndArray();
         }
         public JsonTypeInfo<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs> TouchEventArgs { get => _TouchEventArgs ?? (_TouchEventArgs = Create_TouchEventArgs(Options, true)); }
+
+        private JsonTypeInfo<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs> Create_TouchEventArgs(JsonSerializerOptions options, bool makeReadOnly)
+        {
+            JsonTypeInfo<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs> jsonTypeInfo = null;
+            global::System.Text.Json.Serialization.JsonConverter runtimeProvidedCustomConverter;
+            if (options.Converters.Count > 0 && (runtimeProvidedCustomConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs>(options, runtimeProvidedCustomConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs> objectInfo = new JsonObjectInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs>
+                {
+                    ObjectCreator = () => new global::Microsoft.AspNetCore.Components.Web.TouchEventArgs(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => TouchEventArgsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = default,
+                    SerializeHandler = TouchEventArgsSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::Microsoft.AspNetCore.Components.Web.TouchEventArgs>(options, objectInfo);
+            }
+
+            if (makeReadOnly)
+            {
+                jsonTypeInfo.MakeReadOnly();
+            }
+
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] TouchEventArgsPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[9];
+
+            JsonPropertyInfoValues<long> info0 = new JsonPropertyInfoValues<long>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Detail,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Detail = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Detail",
+                JsonPropertyName = null
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
+
+            JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]> info1 = new JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Touches,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Touches = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Touches",
+                JsonPropertyName = null
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
+
+            JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]> info2 = new JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).TargetTouches,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).TargetTouches = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TargetTouches",
+                JsonPropertyName = null
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
+
+            JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]> info3 = new JsonPropertyInfoValues<global::Microsoft.AspNetCore.Components.Web.TouchPoint[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).ChangedTouches,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).ChangedTouches = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ChangedTouches",
+                JsonPropertyName = null
+            };
+
+            properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
+
+            JsonPropertyInfoValues<bool> info4 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).CtrlKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).CtrlKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CtrlKey",
+                JsonPropertyName = null
+            };
+
+            properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
+
+            JsonPropertyInfoValues<bool> info5 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).ShiftKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).ShiftKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ShiftKey",
+                JsonPropertyName = null
+            };
+
+            properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
+
+            JsonPropertyInfoValues<bool> info6 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).AltKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).AltKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AltKey",
+                JsonPropertyName = null
+            };
+
+            properties[6] = JsonMetadataServices.CreatePropertyInfo(options, info6);
+
+            JsonPropertyInfoValues<bool> info7 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).MetaKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).MetaKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MetaKey",
+                JsonPropertyName = null
+            };
+
+            properties[7] = JsonMetadataServices.CreatePropertyInfo(options, info7);
+
+            JsonPropertyInfoValues<string> info8 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.TouchEventArgs),
+                Converter = null,
+                Getter = static obj => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Type,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.TouchEventArgs)obj).Type = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Type",
+                JsonPropertyName = null
+            };
+
+            properties[8] = JsonMetadataServices.CreatePropertyInfo(options, info8);
+
+            return properties;
+        }
+
+        private void TouchEventArgsSerializeHandler(Utf8JsonWriter writer, global::Microsoft.AspNetCore.Components.Web.TouchEventArgs value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+            writer.WriteNumber(PropName_Detail, value.Detail);
+            writer.WritePropertyName(PropName_Touches);
+            TouchPointArraySerializeHandler(writer, value.Touches);
+            writer.WritePropertyName(PropName_TargetTouches);
+            TouchPointArraySerializeHandler(writer, value.TargetTouches);
+            writer.WritePropertyName(PropName_ChangedTouches);
+            TouchPointArraySerializeHandler(writer, value.ChangedTouches);
+            writer.WriteBoolean(PropName_CtrlKey, value.CtrlKey);
+            writer.WriteBoolean(PropName_ShiftKey, value.ShiftKey);
+            writer.WriteBoolean(PropName_AltKey, value.AltKey);
+            writer.WriteBoolean(PropName_MetaKey, value.MetaKey);
+            writer.WriteString(PropName_Type, value.Type);
+            writer.WriteEndObject();
+        }
     }
 }

@@ -391,6 +391,39 @@ namespace MudBlazor
             writer.WriteEndObject();
         }
 
+        public JsonTypeInfo<Microsoft.AspNetCore.Components.Web.MouseEventArgs> MouseEventArgs => _MouseEventArgs ??= Create_MouseEventArgs(Options, makeReadOnly: true);
+
+        private JsonTypeInfo<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Create_MouseEventArgs(JsonSerializerOptions options, bool makeReadOnly)
+        {
+            JsonConverter? runtimeProvidedCustomConverter;
+            JsonTypeInfo<Microsoft.AspNetCore.Components.Web.MouseEventArgs> jsonTypeInfo;
+            if (options.Converters.Count > 0 && (runtimeProvidedCustomConverter = GetRuntimeProvidedCustomConverter(options, typeof(Microsoft.AspNetCore.Components.Web.MouseEventArgs))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(options, runtimeProvidedCustomConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<Microsoft.AspNetCore.Components.Web.MouseEventArgs> objectInfo = new()
+                {
+                    ObjectCreator = () => new Microsoft.AspNetCore.Components.Web.MouseEventArgs(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => MouseEventArgsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = JsonNumberHandling.Strict,
+                    SerializeHandler = MouseEventArgsSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+            }
+
+            if (makeReadOnly)
+            {
+                jsonTypeInfo.MakeReadOnly();
+            }
+
+            return jsonTypeInfo;
+        }
+
         public JsonTypeInfo<Microsoft.AspNetCore.Components.Web.PointerEventArgs> PointerEventArgs => _PointerEventArgs ??= Create_PointerEventArgs(Options, makeReadOnly: true);
 
         private JsonTypeInfo<Microsoft.AspNetCore.Components.Web.PointerEventArgs> Create_PointerEventArgs(JsonSerializerOptions options, bool makeReadOnly)

@@ -18,7 +18,6 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
@@ -273,6 +272,177 @@ namespace MudBlazor
         public JsonTypeInfo<global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> KeyboardEventArgs
         {
             get => _KeyboardEventArgs ?? (_KeyboardEventArgs = Create_KeyboardEventArgs(Options, makeReadOnly: true));
+        }
+
+        private static JsonPropertyInfo[] KeyboardEventArgsPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[10];
+
+            JsonPropertyInfoValues<string> propertyInfo0 = new JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Key,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Key = value!,
+                PropertyName = "Key"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo0);
+
+            JsonPropertyInfoValues<string> propertyInfo1 = new JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Code,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Code = value!,
+                PropertyName = "Code"
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo1);
+
+            JsonPropertyInfoValues<float> propertyInfo2 = new JsonPropertyInfoValues<float>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Location,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Location = value,
+                PropertyName = "Location"
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo2);
+
+            JsonPropertyInfoValues<bool> propertyInfo3 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Repeat,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Repeat = value,
+                PropertyName = "Repeat"
+            };
+
+            properties[3] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo3);
+
+            JsonPropertyInfoValues<bool> propertyInfo4 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).CtrlKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).CtrlKey = value,
+                PropertyName = "CtrlKey"
+            };
+
+            properties[4] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo4);
+
+            JsonPropertyInfoValues<bool> propertyInfo5 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).ShiftKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).ShiftKey = value,
+                PropertyName = "ShiftKey"
+            };
+
+            properties[5] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo5);
+
+            JsonPropertyInfoValues<bool> propertyInfo6 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).AltKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).AltKey = value,
+                PropertyName = "AltKey"
+            };
+
+            properties[6] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo6);
+
+            JsonPropertyInfoValues<bool> propertyInfo7 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).MetaKey,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).MetaKey = value,
+                PropertyName = "MetaKey"
+            };
+
+            properties[7] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo7);
+
+            JsonPropertyInfoValues<string> propertyInfo8 = new JsonPropertyInfoValues<string>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Type,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).Type = value!,
+                PropertyName = "Type"
+            };
+
+            properties[8] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo8);
+
+            JsonPropertyInfoValues<bool> propertyInfo9 = new JsonPropertyInfoValues<bool>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs),
+                Converter = null,
+                Getter = static (obj) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).IsComposing,
+                Setter = static (obj, value) => ((global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs)obj).IsComposing = value,
+                PropertyName = "IsComposing"
+            };
+
+            properties[9] = JsonMetadataServices.CreatePropertyInfo(options, propertyInfo9);
+
+            return properties;
+        }
+
+        private void KeyboardEventArgsSerializeHandler(Utf8JsonWriter writer, global::Microsoft.AspNetCore.Components.Web.KeyboardEventArgs? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            writer.WriteString(PropName_Key, value.Key);
+            writer.WriteString(PropName_Code, value.Code);
+            writer.WriteNumber(PropName_Location, value.Location);
+            writer.WriteBoolean(PropName_Repeat, value.Repeat);
+            writer.WriteBoolean(PropName_CtrlKey, value.CtrlKey);
+            writer.WriteBoolean(PropName_ShiftKey, value.ShiftKey);
+            writer.WriteBoolean(PropName_AltKey, value.AltKey);
+            writer.WriteBoolean(PropName_MetaKey, value.MetaKey);
+            writer.WriteString(PropName_Type, value.Type);
+            writer.WriteBoolean(PropName_IsComposing, value.IsComposing);
+
+            writer.WriteEndObject();
         }
     }
 }

@@ -45,6 +45,7 @@ namespace MudBlazor
         private static readonly JsonEncodedText PropName_Code = JsonEncodedText.Encode("Code");
         private static readonly JsonEncodedText PropName_Location = JsonEncodedText.Encode("Location");
         private static readonly JsonEncodedText PropName_Repeat = JsonEncodedText.Encode("Repeat");
+        private static readonly JsonEncodedText PropName_IsComposing = JsonEncodedText.Encode("IsComposing");
         private static readonly JsonEncodedText PropName_PointerId = JsonEncodedText.Encode("PointerId");
         private static readonly JsonEncodedText PropName_Width = JsonEncodedText.Encode("Width");
         private static readonly JsonEncodedText PropName_Height = JsonEncodedText.Encode("Height");
@@ -97,6 +98,464 @@ namespace MudBlazor
             writer.WriteBoolean(PropName_MetaKey, value.MetaKey);
             writer.WriteString(PropName_Type, value.Type);
             writer.WriteEndObject();
+        }
+
+        public JsonTypeInfo<WheelEventArgs> WheelEventArgs => _WheelEventArgs ??= Create_WheelEventArgs(Options, makeReadOnly: true);
+
+        private JsonTypeInfo<WheelEventArgs> Create_WheelEventArgs(JsonSerializerOptions options, bool makeReadOnly)
+        {
+            JsonConverter? runtimeProvidedCustomConverter;
+            JsonTypeInfo<WheelEventArgs> jsonTypeInfo;
+            if (options.Converters.Count > 0 && (runtimeProvidedCustomConverter = GetRuntimeProvidedCustomConverter(options, typeof(WheelEventArgs))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<WheelEventArgs>(options, runtimeProvidedCustomConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<WheelEventArgs> objectInfo = new()
+                {
+                    ObjectCreator = () => new WheelEventArgs(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => WheelEventArgsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = JsonNumberHandling.Strict,
+                    SerializeHandler = WheelEventArgsSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+            }
+
+            if (makeReadOnly)
+            {
+                jsonTypeInfo.MakeReadOnly();
+            }
+
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] WheelEventArgsPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[22];
+
+            JsonPropertyInfoValues<double> info0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(WheelEventArgs),
+                Converter = null,
+                Getter = static obj => ((WheelEventArgs)obj).DeltaX,
+                Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeltaX",
+                JsonPropertyName = null
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
+
+            JsonPropertyInfoValues<double> info1 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(WheelEventArgs),
+                Converter = null,
+                Getter = static obj => ((WheelEventArgs)obj).DeltaY,
+                Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeltaY",
+                JsonPropertyName = null
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
+
+            JsonPropertyInfoValues<double> info2 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(WheelEventArgs),
+                Converter = null,
+                Getter = static obj => ((WheelEventArgs)obj).DeltaZ,
+                Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaZ = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeltaZ",
+                JsonPropertyName = null
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
+
+            JsonPropertyInfoValues<long> info3 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(WheelEventArgs),
+                Converter = null,
+                Getter = static obj => ((WheelEventArgs)obj).DeltaMode,
+                Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaMode = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeltaMode",
+                JsonPropertyName = null
+            };
+
+            properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
+
+            JsonPropertyInfoValues<long> info4 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).Detail,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).Detail = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Detail",
+                JsonPropertyName = null
+            };
+
+            properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
+
+            JsonPropertyInfoValues<double> info5 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).ScreenX,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).ScreenX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ScreenX",
+                JsonPropertyName = null
+            };
+
+            properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
+
+            JsonPropertyInfoValues<double> info6 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).ScreenY,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).ScreenY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ScreenY",
+                JsonPropertyName = null
+            };
+
+            properties[6] = JsonMetadataServices.CreatePropertyInfo(options, info6);
+
+            JsonPropertyInfoValues<double> info7 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).ClientX,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).ClientX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ClientX",
+                JsonPropertyName = null
+            };
+
+            properties[7] = JsonMetadataServices.CreatePropertyInfo(options, info7);
+
+            JsonPropertyInfoValues<double> info8 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).ClientY,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).ClientY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ClientY",
+                JsonPropertyName = null
+            };
+
+            properties[8] = JsonMetadataServices.CreatePropertyInfo(options, info8);
+
+            JsonPropertyInfoValues<double> info9 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).OffsetX,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).OffsetX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "OffsetX",
+                JsonPropertyName = null
+            };
+
+            properties[9] = JsonMetadataServices.CreatePropertyInfo(options, info9);
+
+            JsonPropertyInfoValues<double> info10 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).OffsetY,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).OffsetY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "OffsetY",
+                JsonPropertyName = null
+            };
+
+            properties[10] = JsonMetadataServices.CreatePropertyInfo(options, info10);
+
+            JsonPropertyInfoValues<double> info11 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).PageX,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).PageX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "PageX",
+                JsonPropertyName = null
+            };
+
+            properties[11] = JsonMetadataServices.CreatePropertyInfo(options, info11);
+
+            JsonPropertyInfoValues<double> info12 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).PageY,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).PageY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "PageY",
+                JsonPropertyName = null
+            };
+
+            properties[12] = JsonMetadataServices.CreatePropertyInfo(options, info12);
+
+            JsonPropertyInfoValues<double> info13 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).MovementX,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).MovementX = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MovementX",
+                JsonPropertyName = null
+            };
+
+            properties[13] = JsonMetadataServices.CreatePropertyInfo(options, info13);
+
+            JsonPropertyInfoValues<double> info14 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).MovementY,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).MovementY = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MovementY",
+                JsonPropertyName = null
+            };
+
+            properties[14] = JsonMetadataServices.CreatePropertyInfo(options, info14);
+
+            JsonPropertyInfoValues<long> info15 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).Button,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).Button = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Button",
+                JsonPropertyName = null
+            };
+
+            properties[15] = JsonMetadataServices.CreatePropertyInfo(options, info15);
+
+            JsonPropertyInfoValues<long> info16 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).Buttons,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).Buttons = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Buttons",
+                JsonPropertyName = null
+            };
+
+            properties[16] = JsonMetadataServices.CreatePropertyInfo(options, info16);
+
+            JsonPropertyInfoValues<bool> info17 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).CtrlKey,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).CtrlKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CtrlKey",
+                JsonPropertyName = null
+            };
+
+            properties[17] = JsonMetadataServices.CreatePropertyInfo(options, info17);
+
+            JsonPropertyInfoValues<bool> info18 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).ShiftKey,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).ShiftKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ShiftKey",
+                JsonPropertyName = null
+            };
+
+            properties[18] = JsonMetadataServices.CreatePropertyInfo(options, info18);
+
+            JsonPropertyInfoValues<bool> info19 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).AltKey,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).AltKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AltKey",
+                JsonPropertyName = null
+            };
+
+            properties[19] = JsonMetadataServices.CreatePropertyInfo(options, info19);
+
+            JsonPropertyInfoValues<bool> info20 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).MetaKey,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).MetaKey = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MetaKey",
+                JsonPropertyName = null
+            };
+
+            properties[20] = JsonMetadataServices.CreatePropertyInfo(options, info20);
+
+            JsonPropertyInfoValues<string> info21 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(MouseEventArgs),
+                Converter = null,
+                Getter = static obj => ((MouseEventArgs)obj).Type,
+                Setter = static (obj, value) => ((MouseEventArgs)obj).Type = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Type",
+                JsonPropertyName = null
+            };
+
+            properties[21] = JsonMetadataServices.CreatePropertyInfo(options, info21);
+
+            return properties;
         }
 
         protected override JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;

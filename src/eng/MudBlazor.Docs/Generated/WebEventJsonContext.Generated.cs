@@ -439,7 +439,7 @@ namespace MudBlazor
 
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Microsoft.AspNetCore.Components.Web.ErrorEventArgs> ErrorEventArgs
         {
-            get => _ErrorEventArgs ??= Create_ErrorEventArgs(Options, isConfigureCustomization: true);
+            get => _ErrorEventArgs ??= Create_ErrorEventArgs(Options, makeReadOnly: true);
         }
     }
 }
