@@ -59,24 +59,9 @@ public class WebEventJsonContextTests
 
         object value = JsonSerializer.Deserialize(json, info(context))!;
 
+        // Written back by System.Text.Json's reflection, nested values (DataTransfer, TouchPoint[], ChangeEventArgs.Value) included.
         Assert.IsType(type, value);
         Assert.Equal(json, JsonSerializer.Serialize(value, type));
-    }
-
-    [Fact]
-    public void Read_NestedValues()
-    {
-        var context = new WebEventJsonContext(new JsonSerializerOptions());
-
-        DragEventArgs drag = JsonSerializer.Deserialize(Events[3].Json, context.DragEventArgs)!;
-        TouchEventArgs touch = JsonSerializer.Deserialize(Events[5].Json, context.TouchEventArgs)!;
-        ChangeEventArgs change = JsonSerializer.Deserialize(Events[10].Json, context.ChangeEventArgs)!;
-
-        Assert.Equal(["a.txt"], drag.DataTransfer.Files);
-        Assert.Equal("text/plain", Assert.Single(drag.DataTransfer.Items).Type);
-        Assert.Equal(["Files"], drag.DataTransfer.Types);
-        Assert.Equal(7, Assert.Single(touch.ChangedTouches).Identifier);
-        Assert.Equal("x", Assert.IsType<JsonElement>(change.Value).GetString());
     }
 
     [Theory]
