@@ -28,7 +28,7 @@ if (type is null)
 
 try
 {
-    var context = new WebEventJsonContext(new JsonSerializerOptions());
+    var context = new WebEventJsonContext(new JsonSerializerOptions(JsonSerializerDefaults.Web));
     JsonTypeInfo info = context.GetTypeInfo(type)!;
     object? value = JsonSerializer.Deserialize(args[1], info);
     Console.WriteLine(JsonSerializer.Serialize(value, info));
