@@ -146,12 +146,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((WheelEventArgs)obj).DeltaX,
                 Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "DeltaX",
-                JsonPropertyName = null
+                PropertyName = "DeltaX"
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
@@ -165,12 +160,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((WheelEventArgs)obj).DeltaY,
                 Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "DeltaY",
-                JsonPropertyName = null
+                PropertyName = "DeltaY"
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
@@ -184,12 +174,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((WheelEventArgs)obj).DeltaZ,
                 Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaZ = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "DeltaZ",
-                JsonPropertyName = null
+                PropertyName = "DeltaZ"
             };
 
             properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -203,12 +188,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((WheelEventArgs)obj).DeltaMode,
                 Setter = static (obj, value) => ((WheelEventArgs)obj).DeltaMode = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "DeltaMode",
-                JsonPropertyName = null
+                PropertyName = "DeltaMode"
             };
 
             properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
@@ -222,12 +202,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).Detail,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).Detail = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "Detail",
-                JsonPropertyName = null
+                PropertyName = "Detail"
             };
 
             properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
@@ -241,12 +216,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).ScreenX,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).ScreenX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "ScreenX",
-                JsonPropertyName = null
+                PropertyName = "ScreenX"
             };
 
             properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
@@ -260,12 +230,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).ScreenY,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).ScreenY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "ScreenY",
-                JsonPropertyName = null
+                PropertyName = "ScreenY"
             };
 
             properties[6] = JsonMetadataServices.CreatePropertyInfo(options, info6);
@@ -279,12 +244,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).ClientX,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).ClientX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "ClientX",
-                JsonPropertyName = null
+                PropertyName = "ClientX"
             };
 
             properties[7] = JsonMetadataServices.CreatePropertyInfo(options, info7);
@@ -298,12 +258,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).ClientY,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).ClientY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "ClientY",
-                JsonPropertyName = null
+                PropertyName = "ClientY"
             };
 
             properties[8] = JsonMetadataServices.CreatePropertyInfo(options, info8);
@@ -317,12 +272,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).OffsetX,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).OffsetX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "OffsetX",
-                JsonPropertyName = null
+                PropertyName = "OffsetX"
             };
 
             properties[9] = JsonMetadataServices.CreatePropertyInfo(options, info9);
@@ -336,12 +286,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).OffsetY,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).OffsetY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "OffsetY",
-                JsonPropertyName = null
+                PropertyName = "OffsetY"
             };
 
             properties[10] = JsonMetadataServices.CreatePropertyInfo(options, info10);
@@ -355,12 +300,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).PageX,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).PageX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "PageX",
-                JsonPropertyName = null
+                PropertyName = "PageX"
             };
 
             properties[11] = JsonMetadataServices.CreatePropertyInfo(options, info11);
@@ -374,12 +314,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).PageY,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).PageY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "PageY",
-                JsonPropertyName = null
+                PropertyName = "PageY"
             };
 
             properties[12] = JsonMetadataServices.CreatePropertyInfo(options, info12);
@@ -393,12 +328,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).MovementX,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).MovementX = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "MovementX",
-                JsonPropertyName = null
+                PropertyName = "MovementX"
             };
 
             properties[13] = JsonMetadataServices.CreatePropertyInfo(options, info13);
@@ -412,12 +342,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).MovementY,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).MovementY = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "MovementY",
-                JsonPropertyName = null
+                PropertyName = "MovementY"
             };
 
             properties[14] = JsonMetadataServices.CreatePropertyInfo(options, info14);
@@ -431,12 +356,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).Button,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).Button = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "Button",
-                JsonPropertyName = null
+                PropertyName = "Button"
             };
 
             properties[15] = JsonMetadataServices.CreatePropertyInfo(options, info15);
@@ -450,12 +370,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).Buttons,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).Buttons = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "Buttons",
-                JsonPropertyName = null
+                PropertyName = "Buttons"
             };
 
             properties[16] = JsonMetadataServices.CreatePropertyInfo(options, info16);
@@ -469,12 +384,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).CtrlKey,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).CtrlKey = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "CtrlKey",
-                JsonPropertyName = null
+                PropertyName = "CtrlKey"
             };
 
             properties[17] = JsonMetadataServices.CreatePropertyInfo(options, info17);
@@ -488,12 +398,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).ShiftKey,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).ShiftKey = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "ShiftKey",
-                JsonPropertyName = null
+                PropertyName = "ShiftKey"
             };
 
             properties[18] = JsonMetadataServices.CreatePropertyInfo(options, info18);
@@ -507,12 +412,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).AltKey,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).AltKey = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "AltKey",
-                JsonPropertyName = null
+                PropertyName = "AltKey"
             };
 
             properties[19] = JsonMetadataServices.CreatePropertyInfo(options, info19);
@@ -526,12 +426,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).MetaKey,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).MetaKey = value,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "MetaKey",
-                JsonPropertyName = null
+                PropertyName = "MetaKey"
             };
 
             properties[20] = JsonMetadataServices.CreatePropertyInfo(options, info20);
@@ -545,12 +440,7 @@ namespace MudBlazor
                 Converter = null,
                 Getter = static obj => ((MouseEventArgs)obj).Type,
                 Setter = static (obj, value) => ((MouseEventArgs)obj).Type = value!,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "Type",
-                JsonPropertyName = null
+                PropertyName = "Type"
             };
 
             properties[21] = JsonMetadataServices.CreatePropertyInfo(options, info21);
