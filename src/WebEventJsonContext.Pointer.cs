@@ -22,15 +22,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<long>) null,
-        Getter = (Func<object, long>) (static obj => ((PointerEventArgs) obj).PointerId),
-        Setter = (Action<object, long>) (static (obj, value) => ((PointerEventArgs) obj).PointerId = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).PointerId,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).PointerId = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "PointerId",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[0] = jsonPropertyInfo1;
       JsonPropertyInfo jsonPropertyInfo2 = JsonMetadataServices.CreatePropertyInfo<float>(options, new JsonPropertyInfoValues<float>()
@@ -39,15 +39,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<float>) null,
-        Getter = (Func<object, float>) (static obj => ((PointerEventArgs) obj).Width),
-        Setter = (Action<object, float>) (static (obj, value) => ((PointerEventArgs) obj).Width = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).Width,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).Width = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Width",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[1] = jsonPropertyInfo2;
       JsonPropertyInfo jsonPropertyInfo3 = JsonMetadataServices.CreatePropertyInfo<float>(options, new JsonPropertyInfoValues<float>()
@@ -56,15 +56,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<float>) null,
-        Getter = (Func<object, float>) (static obj => ((PointerEventArgs) obj).Height),
-        Setter = (Action<object, float>) (static (obj, value) => ((PointerEventArgs) obj).Height = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).Height,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).Height = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Height",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[2] = jsonPropertyInfo3;
       JsonPropertyInfo jsonPropertyInfo4 = JsonMetadataServices.CreatePropertyInfo<float>(options, new JsonPropertyInfoValues<float>()
@@ -73,15 +73,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<float>) null,
-        Getter = (Func<object, float>) (static obj => ((PointerEventArgs) obj).Pressure),
-        Setter = (Action<object, float>) (static (obj, value) => ((PointerEventArgs) obj).Pressure = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).Pressure,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).Pressure = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Pressure",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[3] = jsonPropertyInfo4;
       JsonPropertyInfo jsonPropertyInfo5 = JsonMetadataServices.CreatePropertyInfo<float>(options, new JsonPropertyInfoValues<float>()
@@ -90,15 +90,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<float>) null,
-        Getter = (Func<object, float>) (static obj => ((PointerEventArgs) obj).TiltX),
-        Setter = (Action<object, float>) (static (obj, value) => ((PointerEventArgs) obj).TiltX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).TiltX,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).TiltX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "TiltX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[4] = jsonPropertyInfo5;
       JsonPropertyInfo jsonPropertyInfo6 = JsonMetadataServices.CreatePropertyInfo<float>(options, new JsonPropertyInfoValues<float>()
@@ -107,15 +107,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<float>) null,
-        Getter = (Func<object, float>) (static obj => ((PointerEventArgs) obj).TiltY),
-        Setter = (Action<object, float>) (static (obj, value) => ((PointerEventArgs) obj).TiltY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).TiltY,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).TiltY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "TiltY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[5] = jsonPropertyInfo6;
       JsonPropertyInfo jsonPropertyInfo7 = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>()
@@ -124,15 +124,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<string>) null,
-        Getter = (Func<object, string>) (static obj => ((PointerEventArgs) obj).PointerType),
-        Setter = (Action<object, string>) (static (obj, value) => ((PointerEventArgs) obj).PointerType = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).PointerType,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).PointerType = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "PointerType",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[6] = jsonPropertyInfo7;
       JsonPropertyInfo jsonPropertyInfo8 = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>()
@@ -141,15 +141,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (PointerEventArgs),
-        Converter = (JsonConverter<bool>) null,
-        Getter = (Func<object, bool>) (static obj => ((PointerEventArgs) obj).IsPrimary),
-        Setter = (Action<object, bool>) (static (obj, value) => ((PointerEventArgs) obj).IsPrimary = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((PointerEventArgs) obj).IsPrimary,
+        Setter = static (obj, value) => ((PointerEventArgs) obj).IsPrimary = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "IsPrimary",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[7] = jsonPropertyInfo8;
       JsonPropertyInfo jsonPropertyInfo9 = JsonMetadataServices.CreatePropertyInfo<long>(options, new JsonPropertyInfoValues<long>()
@@ -158,15 +158,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<long>) null,
-        Getter = (Func<object, long>) (static obj => ((MouseEventArgs) obj).Detail),
-        Setter = (Action<object, long>) (static (obj, value) => ((MouseEventArgs) obj).Detail = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).Detail,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).Detail = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Detail",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[8] = jsonPropertyInfo9;
       JsonPropertyInfo jsonPropertyInfo10 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -175,15 +175,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).ScreenX),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).ScreenX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).ScreenX,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).ScreenX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "ScreenX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[9] = jsonPropertyInfo10;
       JsonPropertyInfo jsonPropertyInfo11 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -192,15 +192,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).ScreenY),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).ScreenY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).ScreenY,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).ScreenY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "ScreenY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[10] = jsonPropertyInfo11;
       JsonPropertyInfo jsonPropertyInfo12 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -209,15 +209,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).ClientX),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).ClientX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).ClientX,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).ClientX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "ClientX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[11] = jsonPropertyInfo12;
       JsonPropertyInfo jsonPropertyInfo13 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -226,15 +226,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).ClientY),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).ClientY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).ClientY,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).ClientY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "ClientY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[12] = jsonPropertyInfo13;
       JsonPropertyInfo jsonPropertyInfo14 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -243,15 +243,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).OffsetX),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).OffsetX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).OffsetX,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).OffsetX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "OffsetX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[13] = jsonPropertyInfo14;
       JsonPropertyInfo jsonPropertyInfo15 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -260,15 +260,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).OffsetY),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).OffsetY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).OffsetY,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).OffsetY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "OffsetY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[14] = jsonPropertyInfo15;
       JsonPropertyInfo jsonPropertyInfo16 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -277,15 +277,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).PageX),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).PageX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).PageX,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).PageX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "PageX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[15] = jsonPropertyInfo16;
       JsonPropertyInfo jsonPropertyInfo17 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -294,15 +294,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).PageY),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).PageY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).PageY,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).PageY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "PageY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[16] = jsonPropertyInfo17;
       JsonPropertyInfo jsonPropertyInfo18 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -311,15 +311,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).MovementX),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).MovementX = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).MovementX,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).MovementX = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "MovementX",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[17] = jsonPropertyInfo18;
       JsonPropertyInfo jsonPropertyInfo19 = JsonMetadataServices.CreatePropertyInfo<double>(options, new JsonPropertyInfoValues<double>()
@@ -328,15 +328,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<double>) null,
-        Getter = (Func<object, double>) (static obj => ((MouseEventArgs) obj).MovementY),
-        Setter = (Action<object, double>) (static (obj, value) => ((MouseEventArgs) obj).MovementY = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).MovementY,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).MovementY = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "MovementY",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[18] = jsonPropertyInfo19;
       JsonPropertyInfo jsonPropertyInfo20 = JsonMetadataServices.CreatePropertyInfo<long>(options, new JsonPropertyInfoValues<long>()
@@ -345,15 +345,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<long>) null,
-        Getter = (Func<object, long>) (static obj => ((MouseEventArgs) obj).Button),
-        Setter = (Action<object, long>) (static (obj, value) => ((MouseEventArgs) obj).Button = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).Button,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).Button = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Button",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[19] = jsonPropertyInfo20;
       JsonPropertyInfo jsonPropertyInfo21 = JsonMetadataServices.CreatePropertyInfo<long>(options, new JsonPropertyInfoValues<long>()
@@ -362,15 +362,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<long>) null,
-        Getter = (Func<object, long>) (static obj => ((MouseEventArgs) obj).Buttons),
-        Setter = (Action<object, long>) (static (obj, value) => ((MouseEventArgs) obj).Buttons = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).Buttons,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).Buttons = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Buttons",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[20] = jsonPropertyInfo21;
       JsonPropertyInfo jsonPropertyInfo22 = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>()
@@ -379,15 +379,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<bool>) null,
-        Getter = (Func<object, bool>) (static obj => ((MouseEventArgs) obj).CtrlKey),
-        Setter = (Action<object, bool>) (static (obj, value) => ((MouseEventArgs) obj).CtrlKey = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).CtrlKey,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).CtrlKey = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "CtrlKey",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[21] = jsonPropertyInfo22;
       JsonPropertyInfo jsonPropertyInfo23 = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>()
@@ -396,15 +396,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<bool>) null,
-        Getter = (Func<object, bool>) (static obj => ((MouseEventArgs) obj).ShiftKey),
-        Setter = (Action<object, bool>) (static (obj, value) => ((MouseEventArgs) obj).ShiftKey = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).ShiftKey,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).ShiftKey = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "ShiftKey",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[22] = jsonPropertyInfo23;
       JsonPropertyInfo jsonPropertyInfo24 = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>()
@@ -413,15 +413,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<bool>) null,
-        Getter = (Func<object, bool>) (static obj => ((MouseEventArgs) obj).AltKey),
-        Setter = (Action<object, bool>) (static (obj, value) => ((MouseEventArgs) obj).AltKey = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).AltKey,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).AltKey = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "AltKey",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[23] = jsonPropertyInfo24;
       JsonPropertyInfo jsonPropertyInfo25 = JsonMetadataServices.CreatePropertyInfo<bool>(options, new JsonPropertyInfoValues<bool>()
@@ -430,15 +430,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<bool>) null,
-        Getter = (Func<object, bool>) (static obj => ((MouseEventArgs) obj).MetaKey),
-        Setter = (Action<object, bool>) (static (obj, value) => ((MouseEventArgs) obj).MetaKey = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).MetaKey,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).MetaKey = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "MetaKey",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[24] = jsonPropertyInfo25;
       JsonPropertyInfo jsonPropertyInfo26 = JsonMetadataServices.CreatePropertyInfo<string>(options, new JsonPropertyInfoValues<string>()
@@ -447,15 +447,15 @@ namespace MudBlazor
         IsPublic = true,
         IsVirtual = false,
         DeclaringType = typeof (MouseEventArgs),
-        Converter = (JsonConverter<string>) null,
-        Getter = (Func<object, string>) (static obj => ((MouseEventArgs) obj).Type),
-        Setter = (Action<object, string>) (static (obj, value) => ((MouseEventArgs) obj).Type = value),
-        IgnoreCondition = new JsonIgnoreCondition?(),
+        Converter = null,
+        Getter = static obj => ((MouseEventArgs) obj).Type,
+        Setter = static (obj, value) => ((MouseEventArgs) obj).Type = value,
+        IgnoreCondition = null,
         HasJsonInclude = false,
         IsExtensionData = false,
-        NumberHandling = new JsonNumberHandling?(),
+        NumberHandling = null,
         PropertyName = "Type",
-        JsonPropertyName = (string) null
+        JsonPropertyName = null
       });
       jsonPropertyInfoArray[25] = jsonPropertyInfo26;
       return jsonPropertyInfoArray;
