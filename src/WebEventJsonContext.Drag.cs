@@ -412,15 +412,15 @@ namespace MudBlazor
 
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> Int32
         {
-            get => _Int32 ??= Create_Int32(Options, isConfigureCustomization: true);
+            get => _Int32 ??= Create_Int32(Options, makeReadOnly: true);
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> Create_Int32(global::System.Text.Json.JsonSerializerOptions options, bool isConfigureCustomization = false)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> Create_Int32(global::System.Text.Json.JsonSerializerOptions options, bool makeReadOnly)
         {
             if (options.Converters.Count > 0 && GetRuntimeProvidedCustomConverter(options, typeof(int)) is { } customConverter)
             {
                 JsonTypeInfo<int> info = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<int>(options, customConverter);
-                if (isConfigureCustomization)
+                if (makeReadOnly)
                 {
                     info.MakeReadOnly();
                 }
@@ -429,7 +429,7 @@ namespace MudBlazor
             else
             {
                 JsonTypeInfo<int> info = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<int>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.Int32Converter);
-                if (isConfigureCustomization)
+                if (makeReadOnly)
                 {
                     info.MakeReadOnly();
                 }
