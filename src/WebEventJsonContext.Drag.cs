@@ -31,8 +31,7 @@ namespace MudBlazor
                 PropertyName = "DataTransfer",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property0 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
-            properties[0] = property0;
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<long> info1 = new()
             {
@@ -50,8 +49,7 @@ namespace MudBlazor
                 PropertyName = "Detail",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property1 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info1);
-            properties[1] = property1;
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info1);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info2 = new()
             {
@@ -69,8 +67,7 @@ namespace MudBlazor
                 PropertyName = "ScreenX",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property2 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info2);
-            properties[2] = property2;
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info2);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info3 = new()
             {
@@ -88,8 +85,7 @@ namespace MudBlazor
                 PropertyName = "ScreenY",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property3 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info3);
-            properties[3] = property3;
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info3);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info4 = new()
             {
@@ -107,8 +103,7 @@ namespace MudBlazor
                 PropertyName = "ClientX",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property4 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info4);
-            properties[4] = property4;
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info4);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info5 = new()
             {
@@ -126,8 +121,7 @@ namespace MudBlazor
                 PropertyName = "ClientY",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property5 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info5);
-            properties[5] = property5;
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info5);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info6 = new()
             {
@@ -145,8 +139,7 @@ namespace MudBlazor
                 PropertyName = "OffsetX",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property6 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info6);
-            properties[6] = property6;
+            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info6);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info7 = new()
             {
@@ -164,8 +157,7 @@ namespace MudBlazor
                 PropertyName = "OffsetY",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property7 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info7);
-            properties[7] = property7;
+            properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info7);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info8 = new()
             {
@@ -183,8 +175,7 @@ namespace MudBlazor
                 PropertyName = "PageX",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property8 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info8);
-            properties[8] = property8;
+            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info8);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info9 = new()
             {
@@ -202,8 +193,7 @@ namespace MudBlazor
                 PropertyName = "PageY",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property9 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info9);
-            properties[9] = property9;
+            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info9);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info10 = new()
             {
@@ -221,8 +211,7 @@ namespace MudBlazor
                 PropertyName = "MovementX",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property10 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info10);
-            properties[10] = property10;
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info10);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<double> info11 = new()
             {
@@ -240,8 +229,7 @@ namespace MudBlazor
                 PropertyName = "MovementY",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property11 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info11);
-            properties[11] = property11;
+            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info11);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<long> info12 = new()
             {
@@ -259,8 +247,7 @@ namespace MudBlazor
                 PropertyName = "Button",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property12 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info12);
-            properties[12] = property12;
+            properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info12);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<long> info13 = new()
             {
@@ -278,8 +265,7 @@ namespace MudBlazor
                 PropertyName = "Buttons",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property13 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info13);
-            properties[13] = property13;
+            properties[13] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info13);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool> info14 = new()
             {
@@ -297,8 +283,7 @@ namespace MudBlazor
                 PropertyName = "CtrlKey",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property14 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info14);
-            properties[14] = property14;
+            properties[14] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info14);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool> info15 = new()
             {
@@ -316,8 +301,7 @@ namespace MudBlazor
                 PropertyName = "ShiftKey",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property15 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info15);
-            properties[15] = property15;
+            properties[15] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info15);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool> info16 = new()
             {
@@ -335,8 +319,7 @@ namespace MudBlazor
                 PropertyName = "AltKey",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property16 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info16);
-            properties[16] = property16;
+            properties[16] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info16);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool> info17 = new()
             {
@@ -354,8 +337,7 @@ namespace MudBlazor
                 PropertyName = "MetaKey",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property17 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info17);
-            properties[17] = property17;
+            properties[17] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info17);
 
             global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string> info18 = new()
             {
@@ -373,8 +355,7 @@ namespace MudBlazor
                 PropertyName = "Type",
                 JsonPropertyName = null
             };
-            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property18 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info18);
-            properties[18] = property18;
+            properties[18] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info18);
             return properties;
         }
 
@@ -389,24 +370,24 @@ namespace MudBlazor
             writer.WriteStartObject();
             writer.WritePropertyName(PropName_DataTransfer);
             DataTransferSerializeHandler(writer, value.DataTransfer);
-            writer.WriteNumber(PropName_Detail, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).Detail);
-            writer.WriteNumber(PropName_ScreenX, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).ScreenX);
-            writer.WriteNumber(PropName_ScreenY, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).ScreenY);
-            writer.WriteNumber(PropName_ClientX, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).ClientX);
-            writer.WriteNumber(PropName_ClientY, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).ClientY);
-            writer.WriteNumber(PropName_OffsetX, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).OffsetX);
-            writer.WriteNumber(PropName_OffsetY, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).OffsetY);
-            writer.WriteNumber(PropName_PageX, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).PageX);
-            writer.WriteNumber(PropName_PageY, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).PageY);
-            writer.WriteNumber(PropName_MovementX, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).MovementX);
-            writer.WriteNumber(PropName_MovementY, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).MovementY);
-            writer.WriteNumber(PropName_Button, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).Button);
-            writer.WriteNumber(PropName_Buttons, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).Buttons);
-            writer.WriteBoolean(PropName_CtrlKey, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).CtrlKey);
-            writer.WriteBoolean(PropName_ShiftKey, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).ShiftKey);
-            writer.WriteBoolean(PropName_AltKey, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).AltKey);
-            writer.WriteBoolean(PropName_MetaKey, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).MetaKey);
-            writer.WriteString(PropName_Type, ((global::Microsoft.AspNetCore.Components.Web.MouseEventArgs)value).Type);
+            writer.WriteNumber(PropName_Detail, value.Detail);
+            writer.WriteNumber(PropName_ScreenX, value.ScreenX);
+            writer.WriteNumber(PropName_ScreenY, value.ScreenY);
+            writer.WriteNumber(PropName_ClientX, value.ClientX);
+            writer.WriteNumber(PropName_ClientY, value.ClientY);
+            writer.WriteNumber(PropName_OffsetX, value.OffsetX);
+            writer.WriteNumber(PropName_OffsetY, value.OffsetY);
+            writer.WriteNumber(PropName_PageX, value.PageX);
+            writer.WriteNumber(PropName_PageY, value.PageY);
+            writer.WriteNumber(PropName_MovementX, value.MovementX);
+            writer.WriteNumber(PropName_MovementY, value.MovementY);
+            writer.WriteNumber(PropName_Button, value.Button);
+            writer.WriteNumber(PropName_Buttons, value.Buttons);
+            writer.WriteBoolean(PropName_CtrlKey, value.CtrlKey);
+            writer.WriteBoolean(PropName_ShiftKey, value.ShiftKey);
+            writer.WriteBoolean(PropName_AltKey, value.AltKey);
+            writer.WriteBoolean(PropName_MetaKey, value.MetaKey);
+            writer.WriteString(PropName_Type, value.Type);
             writer.WriteEndObject();
         }
 
